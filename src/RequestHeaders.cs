@@ -79,9 +79,9 @@ namespace HttpServerLib
         [Description("Content-Encoding")]ContentEncoding,
         
         /// <summary>
-        /// Content-Langauge
+        /// Content-Language
         /// </summary>
-        [Description("Content-Langauge")]ContentLanguage,
+        [Description("Content-Language")]ContentLanguage,
         
         /// <summary>
         /// Content-Location
@@ -124,9 +124,9 @@ namespace HttpServerLib
         [Description("Accept-Encoding")]AcceptEncoding,
         
         /// <summary>
-        /// Accept-Langauge
+        /// Accept-Language
         /// </summary>
-        [Description("Accept-Langauge")]AcceptLanguage,
+        [Description("Accept-Language")]AcceptLanguage,
         
         /// <summary>
         /// Authorization

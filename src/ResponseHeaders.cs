@@ -79,9 +79,9 @@ namespace HttpServerLib
         [Description("Content-Encoding")]ContentEncoding,
         
         /// <summary>
-        /// Content-Langauge
+        /// Content-Language
         /// </summary>
-        [Description("Content-Langauge")]ContentLanguage,
+        [Description("Content-Language")]ContentLanguage,
         
         /// <summary>
         /// Content-Location
@@ -94,9 +94,9 @@ namespace HttpServerLib
         [Description("Content-MD5")]ContentMd5,
         
         /// <summary>
-        /// Range
+        /// Content-Range
         /// </summary>
-        [Description("Range")]ContentRange,
+        [Description("Content-Range")]ContentRange,
         
         /// <summary>
         /// Expires
