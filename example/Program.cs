@@ -33,7 +33,7 @@ namespace Example
             }
 
             var requestHeaders = Enum.GetValues<RequestHeaders>().ToDictionary(h => WireName(h), StringComparer.OrdinalIgnoreCase);
-            var body = new StringBuilder($"{Enum.Parse<RouteMethod>(methodName)} {requestLine.ElementAtOrDefault(1)}\n");
+            var body = new StringBuilder($"{methodName} {requestLine.ElementAtOrDefault(1)}\n");
             string line;
             while (!string.IsNullOrEmpty(line = Console.In.ReadLine()))
             {
